@@ -12,13 +12,12 @@ namespace KelimeveCumleUret
         static string[] GetKelimevecumle()
         {
             // Each entry is shown whole: the word pair, a bar, then the sentence pair.
-            string[] kelimevecumle =  new[]
+            return new[]
             {
                 "Araba - Car | Araba bulmakta harika bir iş çıkardın. - Now you did a great job of Fi nding a car.",
                 "Ev - Home | Bence onları eve almayalım. - I say we don't even let them in this house.",
                 "Bilgisayar - Computer | Böyle bir bilgisayarı nereden bulduk biliyor musunuz? - Do you know why we've got such a posh computer?"
             };
-            return kelimevecumle;
         }
 
         private void uret_Load(object sender, EventArgs e)
